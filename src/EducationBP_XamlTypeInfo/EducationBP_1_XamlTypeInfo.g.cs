@@ -1,5 +1,23 @@
 #pragma warning disable 1591
 
+namespace Education02
+{
+    public partial class App : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        private global::Education02.EducationBP_XamlTypeInfo.XamlTypeInfoProvider _provider = new global::Education02.EducationBP_XamlTypeInfo.XamlTypeInfoProvider();
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+        {
+            return _provider.GetXamlTypeByType(type);
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.String fullName)
+        {
+            return _provider.GetXamlTypeByName(fullName);
+        }
+    }
+}
+
 namespace Education02.EducationBP_XamlTypeInfo
 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -624,6 +642,60 @@ namespace Education02.EducationBP_XamlTypeInfo
         public virtual object CreateFromString(global::System.String input)
         {
             throw new global::System.NotImplementedException();
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal class XamlUserType : XamlSystemBaseType
+    {
+        XamlTypeInfoProvider _provider;
+        global::System.Collections.Generic.Dictionary<string, string> _memberNames = new global::System.Collections.Generic.Dictionary<string, string>();
+
+        public XamlUserType(XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
+            :base(fullName, fullType)
+        {
+            _provider = provider;
+        }
+
+        public global::System.Func<object> Activator { get; set; }
+
+        public void AddMemberName(string shortName)
+        {
+            _memberNames.Add(shortName, FullName + "." + shortName);
+        }
+
+        public override object ActivateInstance()
+        {
+            return Activator();
+        }
+
+        public override global::Windows.UI.Xaml.Markup.IXamlMember GetMember(global::System.String name)
+        {
+            string longName;
+            if (_memberNames.TryGetValue(name, out longName))
+            {
+                return _provider.GetMemberByLongName(longName);
+            }
+            return null;
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal class XamlMember : global::Windows.UI.Xaml.Markup.IXamlMember
+    {
+        public XamlMember(XamlTypeInfoProvider provider, string name, string typeName)
+        {
+        }
+
+        public global::System.Func<object, object> Getter { get; set; }
+
+        public global::System.Action<object, object> Setter { get; set; }
+
+        public void SetValue(object instance, object value)
+        {
+            Setter(instance, value);
         }
     }
 }
