@@ -19,7 +19,6 @@ namespace Windows.UI.Popups
     /// </summary>
     public interface IUICommand
     {
-        string Label { get; }
     }
 }
 
