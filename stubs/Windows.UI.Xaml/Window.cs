@@ -35,13 +35,14 @@ namespace Windows.UI.Xaml
             int number = 0;
             bool numbered = words.Length == 2 && int.TryParse(words[1], out number) && number > 0;
             IList<SettingsCommand> commands = words[0] == "settings" ? SettingsPane.Current.RequestCommands() : null;
+            Button button = words[0] == "click" && words.Length == 2 && this.page != null ? this.page.FindName(words[1]) as Button : null;
             if (words[0] == "tap" && numbered && number <= this.tiles.Count)
             {
                 this.tiles[number - 1].Item1.OnItemClick(this.tiles[number - 1].Item2);
             }
-            else if (words[0] == "click" && words.Length == 2 && this.page != null && this.page.FindName(words[1]) is Button)
+            else if (button != null)
             {
-                ((Button)this.page.FindName(words[1])).OnClick();
+                button.OnClick();
             }
             else if (line == "settings")
             {
