@@ -14,7 +14,7 @@ namespace Education02.VariableTemplate
         protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
         {
             // The item must not be null, because GetType is called on it. The match is exact, so
-            // subclasses match no branch.
+            // subclasses match no branch and, like any other type, get the base preparation alone.
             if (item.GetType() == typeof(HubPageDataItem))
             {
                 HubPageDataItem data = item as HubPageDataItem;
@@ -43,6 +43,10 @@ namespace Education02.VariableTemplate
                 CurrentHappeningDataItem happening = item as CurrentHappeningDataItem;
                 element.SetValue(VariableSizedWrapGrid.ColumnSpanProperty, happening.ColSpan);
                 element.SetValue(VariableSizedWrapGrid.RowSpanProperty, happening.RowSpan);
+                base.PrepareContainerForItemOverride(element, item);
+            }
+            else
+            {
                 base.PrepareContainerForItemOverride(element, item);
             }
         }

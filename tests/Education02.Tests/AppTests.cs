@@ -106,7 +106,9 @@ namespace Education02.Tests
 
             MethodInfo prepare = typeof(VariableTileControl).GetMethod("PrepareContainerForItemOverride", BindingFlags.NonPublic | BindingFlags.Instance);
             VariableTileControl control = new VariableTileControl { ItemTemplateSelector = tiles };
-            prepare.Invoke(control, new object[] { container, new DerivedHubItem { UniqueId = "AboutUs-2", ColSpan = 2 } });
+            DerivedHubItem derived = new DerivedHubItem { UniqueId = "AboutUs-2", ColSpan = 2 };
+            prepare.Invoke(control, new object[] { container, derived });
+            Assert.Same(derived, container.Content);
             Assert.Null(container.GetValue(VariableSizedWrapGrid.ColumnSpanProperty));
             Assert.Null(container.ContentTemplate);
         }
