@@ -14,7 +14,7 @@ using Xunit;
 namespace Education02.Tests
 {
     /// <summary>
-    /// The app's jobs, from its entry point with piped inputs, and the rules that they rest on.
+    /// What the app does, from its entry point with piped inputs, and the rules that it rests on.
     /// </summary>
     public class AppTests
     {
